@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace FilterClipped
+{
+    public partial class App : Application
+    {
+    }
+}
